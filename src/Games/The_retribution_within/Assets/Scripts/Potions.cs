@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class Potions : ScriptableObject
+{
+
+    public int cost;
+    public int HealthToAdd;
+}
