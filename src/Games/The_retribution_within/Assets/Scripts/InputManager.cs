@@ -1,0 +1,9 @@
+using CnControls;
+
+public static class InputManager
+{
+    public static bool isMoving
+    {
+        get { return CnInputManager.GetAxis("Horizontal") != 0 || CnInputManager.GetAxis("Vertical") != 0; }
+    }
+}

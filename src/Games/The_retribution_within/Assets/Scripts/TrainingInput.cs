@@ -1,0 +1,6 @@
+public enum TrainingInput
+{
+    JoystickMovement,
+    EagleEye,
+    Dodge
+}
